@@ -43,7 +43,7 @@ namespace WPFApp
 			DataTuple dt = chart.ConvertPointToData(p);
 			// Acts only when both converted data values are positive, so other double-clicks leave
 			// the state unchanged.
-			if (Convert.ToSingle(dt.FirstlValue) > 0 && Convert.ToSingle(dt.SecondValue) > 0)
+			if (Convert.ToSingle(dt.FirstValue) > 0 && Convert.ToSingle(dt.SecondValue) > 0)
 			{
 				if (!_ShowTrackBall)
 				{
