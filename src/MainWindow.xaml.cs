@@ -33,7 +33,7 @@ namespace WPFApp
 			// Looks up an existing trackball behavior; index stays -1 when the chart has none.
 			for (int i = 0; i < chart.Behaviors.Count; i++)
 			{
-				if (chart.Behaviors[i] is Telerik.Windows.Controls.ChartView.ChartTrackBallBehavior)
+				if (chart.Behaviors[i] is ChartTrackBallBehavior)
 				{
 					index = i;
 					break;
