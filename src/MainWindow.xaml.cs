@@ -62,8 +62,7 @@ namespace WPFApp
 				{
 					if (index != -1)
 					{
-						ChartTrackBallBehavior trackball = chart.Behaviors[index] as ChartTrackBallBehavior;
-						chart.Behaviors.Remove(trackball);
+						chart.Behaviors.Remove(chart.Behaviors[index]);
 						_ShowTrackBall = false;
 					}
 				}
